@@ -1,0 +1,9 @@
+using GALREVAN.Framework.Common;
+using GALREVAN.ZalroLio.Entities;
+
+namespace GALREVAN.ZalroLio.Models;
+
+public class TransactionDNTModel : TransactionDNTEntity
+{
+    public TransactionModel Transaction { get; set; }
+}

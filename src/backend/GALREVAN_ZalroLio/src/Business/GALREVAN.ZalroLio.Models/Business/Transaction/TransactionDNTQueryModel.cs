@@ -1,0 +1,12 @@
+using GALREVAN.Framework.Common;
+using GALREVAN.ZalroLio.Entities;
+
+namespace GALREVAN.ZalroLio.Models;
+
+public class TransactionDNTQueryModel : TransactionQueryModel
+{
+    public Guid? BillingPeriodId { get; set; }
+    public string Code { get; set; }
+    public string SearchTerm { get; set; }
+    public int? TransactionType { get; set; }
+}

@@ -1,0 +1,10 @@
+using GALREVAN.Framework.Common;
+using GALREVAN.ZalroLio.Entities;
+
+namespace GALREVAN.ZalroLio.Models;
+
+public class TransactionInmCModel : TransactionInmCEntity
+{
+    public TransactionModel Transaction { get; set; }
+
+}

@@ -1,0 +1,6 @@
+namespace GALREVAN.ZalroLio.Models;
+
+public class TransactionInmQLTResponseModel : TransactionInmQLTModel
+{
+
+}

@@ -1,0 +1,11 @@
+using GALREVAN.Framework.Common;
+using GALREVAN.ZalroLio.Entities;
+
+namespace GALREVAN.ZalroLio.Models;
+
+public class TransactionKDDIQueryModel : TransactionQueryModel
+{
+    public Guid? BillingPeriodId { get; set; }
+    public string Code { get; set; }
+    public string SearchTerm { get; set; }
+}

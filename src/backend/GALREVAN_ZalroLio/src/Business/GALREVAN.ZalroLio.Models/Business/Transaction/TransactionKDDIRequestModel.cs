@@ -1,0 +1,5 @@
+namespace GALREVAN.ZalroLio.Models;
+
+public class TransactionKDDIRequestModel : TransactionKDDIModel
+{
+}

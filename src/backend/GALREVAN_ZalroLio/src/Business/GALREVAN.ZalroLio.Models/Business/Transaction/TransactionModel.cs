@@ -1,0 +1,8 @@
+using GALREVAN.Framework.Common;
+using GALREVAN.ZalroLio.Entities;
+
+namespace GALREVAN.ZalroLio.Models;
+
+public class TransactionModel : TransactionEntity
+{
+}

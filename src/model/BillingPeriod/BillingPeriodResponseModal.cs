@@ -1,0 +1,7 @@
+using GALREVAN.ZalroLio.Models;
+
+namespace GALREVAN.ZalroLio.Models;
+
+public class BillingPeriodPatchFEEModel : BillingPeriodPatchModel
+{
+}

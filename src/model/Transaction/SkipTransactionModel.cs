@@ -1,0 +1,8 @@
+namespace GALREVAN.ZalroLio.Models
+{
+    public class SkipTransactionModel
+    {
+        public List<Guid> ListTransactionId { get; set; }
+        public bool IsSkipTransaction { get; set; }
+    }
+}
