@@ -1,4 +1,3 @@
-using GALREVAN.ZalroLio.Entities.Common;
 
 namespace GALREVAN.ZalroLio.Models
 {

@@ -1,6 +1,5 @@
 using GALREVAN.Framework.Common;
 using GALREVAN.ZalroLio.Entities;
-using static GALREVAN.Framework.Common.CommonEnum;
 
 namespace GALREVAN.ZalroLio.Models;
 

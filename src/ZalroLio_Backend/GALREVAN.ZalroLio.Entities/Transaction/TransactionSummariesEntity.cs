@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using GALREVAN.Framework.Entities;
 using GALREVAN.Framework.Entities.Interfaces;
-using GALREVAN.ZalroLio.Models.TransactionSummaries;
 
 namespace GALREVAN.ZalroLio.Entities
 {

@@ -1,6 +1,5 @@
 using GALREVAN.Framework.Common;
 using GALREVAN.Framework.Entities.Enums;
-using GALREVAN.Framework.Entities.Extensions;
 using GALREVAN.ZalroLio.Entities.ContractCategory;
 using System;
 using System.ComponentModel.DataAnnotations;

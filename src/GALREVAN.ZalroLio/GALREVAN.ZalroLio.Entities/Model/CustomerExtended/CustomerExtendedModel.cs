@@ -1,5 +1,4 @@
 using GALREVAN.Framework.Common;
-using GALREVAN.Framework.Entities.Models;
 using GALREVAN.ZalroLio.Entities.CustomerProfileExtended;
 using System;
 using System.Collections.Generic;

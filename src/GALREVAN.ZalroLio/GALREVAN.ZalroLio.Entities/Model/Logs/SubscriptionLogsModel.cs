@@ -1,5 +1,4 @@
 using GALREVAN.Framework.Common;
-using GALREVAN.Framework.Entities.Models;
 using GALREVAN.ZalroLio.Entities.Logs;
 using System;
 using System.ComponentModel.DataAnnotations;

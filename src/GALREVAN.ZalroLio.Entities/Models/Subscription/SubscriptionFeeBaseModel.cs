@@ -1,0 +1,8 @@
+using GALREVAN.ZalroLio.Entities.SubscriptionFee;
+
+namespace GALREVAN.ZalroLio.Models.Subscription
+{
+    public class SubscriptionFeeBaseModel : SubscriptionFeeEntity
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace GALREVAN.ZalroLio.Models.Subscription
+{
+    public enum SubscriptionFeeTypeEnum
+    {
+    }
+
+    public enum ActivationStatusEnum
+    {
+    }
+
+    public enum ObjectFeeTypeEnum
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using GALREVAN.Framework.Entities;
+using GALREVAN.Framework.Entities.Interfaces;
+
+namespace GALREVAN.ZalroLio.Entities
+{
+    [Table("TransactionVTDTB")]
+    public class TransactionVTDTBEntity : BaseEntity, INameEntity, ICodeEntity, IDescriptionEntity, IIdEntity
+    {
+        [Key, DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public Guid Id { get; set; }
+
+        public Guid TransactionId { get; set; }
+
+        public string Name { get; set; }
+
+        public string Code { get; set; }
+
+        public string Description { get; set; }
+
+        public bool IsSkipped { get; set; }
+
+        public Guid BillingPeriodId { get; set; }
+        public string MAKH { get; set; }
+        public string TENKH { get; set; }
+        public string HTTT { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+// Stands in for the GALREVAN.Framework package (the maker's framework, which can't be had): called members only.
+namespace GALREVAN.Framework.Common;
+
+public class PaginationRequest
+{
+}
