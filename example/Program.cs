@@ -1,4 +1,3 @@
-using GALREVAN.Framework.Entities.Metadata;
 using GALREVAN.ZalroLio.Entities;
 using GALREVAN.ZalroLio.Models;
 using GALREVAN.ZalroLio.Models.Subscription;
