@@ -1,6 +1,8 @@
 using GALREVAN.Framework.Entities.Metadata;
 using GALREVAN.ZalroLio.Entities.Logs;
+using GALREVAN.ZalroLio.Entities.Model.Logs;
 using GALREVAN.ZalroLio.Models.Subscription;
+using Newtonsoft.Json;
 
 namespace GALREVAN.ZalroLio.Entities.Tests;
 
@@ -60,5 +62,18 @@ public class SubscriptionTests
         subscription.EndDate = new DateTime(2026, 11, 30);
         subscription.IsActive = true;
         Assert.False(subscription.IsActive);
+    }
+
+    [Theory]
+    [InlineData(typeof(SubscriptionFeeLogsRequestModel))]
+    [InlineData(typeof(SubscriptionFeeLogsResponseModel))]
+    public void FeeLogModelsBindTheFeeLogFields(Type type)
+    {
+        var feeId = Guid.NewGuid();
+        var json = $$"""{"SubscriptionFeeId":"{{feeId}}","Code":"PHI-TB","NumOfTimes":3}""";
+
+        var log = Assert.IsAssignableFrom<SubscriptionFeeLogsEntity>(JsonConvert.DeserializeObject(json, type));
+
+        Assert.Equal((feeId, "PHI-TB", 3), (log.SubscriptionFeeId, log.Code, log.NumOfTimes));
     }
 }

@@ -8,9 +8,9 @@ namespace GALREVAN.ZalroLio.Entities.Model.Logs;
 
 public class SubscriptionFeeLogsModel : SubscriptionFeeLogsEntity {
 }
-public class SubscriptionFeeLogsRequestModel : SubscriptionLogsModel {
+public class SubscriptionFeeLogsRequestModel : SubscriptionFeeLogsModel {
 }
-public class SubscriptionFeeLogsResponseModel : SubscriptionLogsModel {
+public class SubscriptionFeeLogsResponseModel : SubscriptionFeeLogsModel {
 }
 public class SubscriptionFeeLogsQueryModel : PaginationRequest {
 	public Guid? SubscriptionId { get; set; }
