@@ -1,8 +1,9 @@
 using System;
+using GALREVAN.Framework.Common;
 
 namespace GALREVAN.ZalroLio.Models
 {
-    public class TransactionSummariesQueryModel : GALREVAN.Framework.Common.PaginationRequest
+    public class TransactionSummariesQueryModel : PaginationRequest
     {
         public DateTime? BillingDate { get; set; }
         public DateTime? InvoiceDate { get; set; }

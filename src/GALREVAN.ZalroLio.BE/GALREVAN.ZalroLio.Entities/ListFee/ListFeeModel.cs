@@ -9,7 +9,7 @@ namespace GALREVAN.ZalroLio.Models
         {
 
             public ListFeeEntity FeeEntity { get; set; }
-            public List<GALREVAN.ZalroLio.Entities.Fee.ListFeeDetail> ListFeeDetail { get; set; }
+            public List<ListFeeDetail> ListFeeDetail { get; set; }
         }
     }
 }

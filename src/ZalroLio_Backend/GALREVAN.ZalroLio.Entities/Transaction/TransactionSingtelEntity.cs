@@ -1,4 +1,6 @@
+using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using GALREVAN.Framework.Entities;
 using GALREVAN.Framework.Entities.Interfaces;
 
 namespace GALREVAN.ZalroLio.Entities
@@ -7,13 +9,13 @@ namespace GALREVAN.ZalroLio.Entities
     /// Represents a database entity for storing Singtel call or data usage details.
     /// </summary>
     [Table("TransactionSingtel")]
-    public class TransactionSingtelEntity : GALREVAN.Framework.Entities.BaseEntity, INameEntity, ICodeEntity, IDescriptionEntity, IIdEntity
+    public class TransactionSingtelEntity : BaseEntity, INameEntity, ICodeEntity, IDescriptionEntity, IIdEntity
     {
         /// <summary>
         /// Gets or sets the unique identifier of the record.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Key]
-        [DatabaseGenerated(System.ComponentModel.DataAnnotations.Schema.DatabaseGeneratedOption.Identity)]
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public Guid Id { get; set; }
         /// <summary>
         /// Gets or sets the unique identifier of the transaction.
